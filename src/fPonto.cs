@@ -1,0 +1,50 @@
+using LiteDB;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Contabill
+{
+    public partial class fPonto : Form
+    {
+        private ObjectId objectid;
+        public fPonto(string nome)
+        {
+            InitializeComponent();
+            FormAtivo.ativo++;
+            objectid = Accounts.PorNome(nome);
+            CarregaGrid();
+        }
+        private void CarregaGrid()
+        {
+            using (var db = new LiteDatabase(Conexao.LocalHost))
+            {
+                var docs = db.GetCollection<Ponto>("Ponto").Find(c => c.AccountId == objectid).ToList();
+
+                dGrid.Rows.Clear();
+                foreach (var doc in docs)
+                {
+                    dGrid.Rows.Add(doc.Id, doc.data.ToString("dd-MM-yyyy"), doc.data.ToString("HH:mm:ss"));
+                }
+            }
+        }
+        private void bFechar_Click(object sender, EventArgs e)
+        {
+            if (FormAtivo.ativo == 2)
+            {
+                FormAtivo.ativo--;
+                this.Dispose();
+            }
+        }
+        private void bRegistrar_Click(object sender, EventArgs e)
+        {
+            using (var db = new LiteDatabase(Conexao.LocalHost))
+            {
+                var rcPonto = db.GetCollection<Ponto>("Ponto");
+                rcPonto.Insert(new Ponto { data = DateTime.Now, AccountId = objectid });
+            }
+            MessageBox.Show("Ponto registrado com sucesso!", "Sucesso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            CarregaGrid();
+        }
+    }
+}
