@@ -202,15 +202,14 @@ namespace Contabill
                 dGrid.Rows.Clear();
                 foreach (var doc in docs)
                 {
-                    // The Status column is left out here, unlike in CarregaGrid, so search results
-                    // show a blank status.
                     dGrid.Rows.Add(
                         doc.Id,
                         doc.descricao,
                         doc.categoria,
                         doc.data.ToString("dd-MM-yyyy"),
                         doc.valor.ToString("C2"),
-                        doc.parcela
+                        doc.parcela,
+                        doc.status
                     );
                 }
             }
@@ -537,11 +536,10 @@ namespace Contabill
                 var colDespesa = db.GetCollection<Despesa>("Despesas");
 
                 DateTime dtInicial = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
-                DateTime dtFinal = dtInicial.AddMonths(1).AddDays(-1);
+                // The month ends at the last tick of its last day, so wallet entries stamped with
+                // DateTime.Now late on that day are counted too.
+                DateTime dtFinal = dtInicial.AddMonths(1).AddTicks(-1);
 
-                // Every bound is midnight, so dtFinal excludes wallet entries made later on the
-                // last day, because they are stamped with DateTime.Now. Bills with a midnight due
-                // date on that day are still counted.
                 var docs = colCarteira.Find(c => c.AccountId == id 
                     && c.data >= dtInicial && c.data <= dtFinal 
                     && c.tipo == "Entrada").ToList();
