@@ -66,7 +66,7 @@ namespace Contabill
         {
             tDescricao.Text = "";
             cbCategoria.Text = "";
-            dtVencimento.Text = DateTime.Now.ToString();
+            dtVencimento.Text = DateTime.Now.ToShortDateString();
             tValor.Text = "R$ 0,00";
             tParcelas.Text = "";
             cParcela.Checked = false;
