@@ -198,7 +198,7 @@ namespace Contabill
             this.ForeColor = Color.Black;
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.Name = "fCarteira";
-            this.StartPosition = FormStartPosition.CenterScreen;
+            this.StartPosition = FormStartPosition.Manual;
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             ((ISupportInitialize)(this.nValor)).EndInit();

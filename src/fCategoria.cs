@@ -429,7 +429,7 @@ namespace Contabill
             this.Icon = ((Icon)(resources.GetObject("$this.Icon")));
             this.Margin = new Padding(2, 4, 2, 4);
             this.Name = "fCategoria";
-            this.StartPosition = FormStartPosition.CenterScreen;
+            this.StartPosition = FormStartPosition.Manual;
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dGrid)).EndInit();

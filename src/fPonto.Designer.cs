@@ -131,7 +131,7 @@ namespace Contabill
             this.ForeColor = Color.Black;
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.Name = "fPonto";
-            this.StartPosition = FormStartPosition.CenterScreen;
+            this.StartPosition = FormStartPosition.Manual;
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             ((ISupportInitialize)(this.dGrid)).EndInit();
