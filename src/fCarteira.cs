@@ -9,13 +9,13 @@ namespace Contabill
     {
         private fPrincipal f;
         private ObjectId objectid;
-        public fCarteira(fPrincipal f, string nome)
+        public fCarteira(fPrincipal f, ObjectId id)
         {
             InitializeComponent();
             this.f = f;
             FormAtivo.ativo++;
             cbTipo.SelectedIndex = 0;
-            objectid = Accounts.PorNome(nome);
+            objectid = id;
             CarregaGrid();
         }
         private void CarregaGrid()

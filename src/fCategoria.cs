@@ -13,21 +13,20 @@ namespace Contabill
         ObjectId ObjectId = new ObjectId();
         public fPrincipal principal = new fPrincipal();
 
-        public fCategoria(fPrincipal f, string nome)
+        public fCategoria(fPrincipal f, string id)
         {
             InitializeComponent();
             // Counts open windows; bFechar_Click checks this value before closing.
             FormAtivo.ativo++;
             this.f = f;
-            lId.Text = nome;
+            lId.Text = id;
 
             using (var db = new LiteDatabase(Conexao.LocalHost))
             {
                 var col = db.GetCollection<Accounts>("Accounts");
-                // The account is looked up by its name, held in the hidden label lId. If several
-                // accounts share the name, the last one enumerated wins; if none match, ObjectId
-                // keeps its initial value.
-                var result = col.Find(x => x.name == lId.Text);
+                // The account is looked up by its id, held in the hidden label lId; if none
+                // matches, ObjectId keeps its initial value.
+                var result = col.Find(x => x.Id == new ObjectId(lId.Text));
 
                 foreach (var s in result)
                 {
@@ -64,7 +63,7 @@ namespace Contabill
                 using (var db = new LiteDatabase(Conexao.LocalHost))
                 {
                     var col = db.GetCollection<Accounts>("Accounts");
-                    var result = col.Find(x => x.name == lId.Text);
+                    var result = col.Find(x => x.Id == new ObjectId(lId.Text));
 
                     foreach (var s in result)
                     {

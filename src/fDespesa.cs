@@ -82,14 +82,13 @@ namespace Contabill
             using (var db = new LiteDatabase(Conexao.LocalHost))
             {
                 var Accounts = db.GetCollection<Accounts>("Accounts");
-                var rsConta = Accounts.Find(x => x.name == id).ToList();
+                var rsConta = Accounts.Find(x => x.Id == new ObjectId(id)).ToList();
 
                 if (rsConta != null && rsConta.Any())
                 {
                     foreach (var record in rsConta)
                     {
-                        lId.Text = record.name.ToString();
-                        // When several accounts share the name, the last match sets the id.
+                        lId.Text = record.Id.ToString();
                         objectid = record.Id;
                     }
                 }
@@ -134,9 +133,8 @@ namespace Contabill
                 using (var db = new LiteDatabase(Conexao.LocalHost))
                 {
                     var Accounts = db.GetCollection<Accounts>("Accounts");
-                    // The account id is looked up again from the hidden label just before saving;
-                    // when several accounts share the name, the last one wins.
-                    var rsConta = Accounts.Find(u => u.name == lId.Text).ToList();
+                    // The account id is looked up again from the hidden label just before saving.
+                    var rsConta = Accounts.Find(u => u.Id == new ObjectId(lId.Text)).ToList();
                     if (rsConta != null && rsConta.Any())
                     {
                         foreach (var record in rsConta)

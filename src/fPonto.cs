@@ -8,11 +8,11 @@ namespace Contabill
     public partial class fPonto : Form
     {
         private ObjectId objectid;
-        public fPonto(string nome)
+        public fPonto(ObjectId id)
         {
             InitializeComponent();
             FormAtivo.ativo++;
-            objectid = Accounts.PorNome(nome);
+            objectid = id;
             CarregaGrid();
         }
         private void CarregaGrid()

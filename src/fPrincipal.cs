@@ -161,7 +161,7 @@ namespace Contabill
         {
             if (FormAtivo.ativo != 1)
                 return;
-            fCategoria frm = new fCategoria(this, lUser.Text);
+            fCategoria frm = new fCategoria(this, usuarioLogado.ToString());
 
             Panel _tela = pTela;
             // A child form must have TopLevel false before it can be added to pTela's Controls.
@@ -281,9 +281,9 @@ namespace Contabill
             using (var db = new LiteDatabase(Conexao.LocalHost))
             {
                 var colAccount = db.GetCollection<Accounts>("Accounts");
-                // The account is looked up again by display name, not by username. If names
-                // repeat, the last match wins.
-                var docs = colAccount.Find(x => x.name == lUser.Text).ToList();
+                // The account is looked up again by the id that logged in, not by the display
+                // name, which several accounts may share.
+                var docs = colAccount.Find(x => x.Id == usuarioLogado).ToList();
                 if(docs.Any()) 
                 {
                     foreach (var doc in docs) 
@@ -303,7 +303,7 @@ namespace Contabill
             if (FormAtivo.ativo != 1)
                 return;
 
-            fDespesa frm = new fDespesa(this, lUser.Text);
+            fDespesa frm = new fDespesa(this, usuarioLogado.ToString());
 
             Panel _tela = pTela;
             frm.TopLevel = false;
@@ -320,7 +320,7 @@ namespace Contabill
             using (var db = new LiteDatabase(Conexao.LocalHost))
             {
                 var colAccount = db.GetCollection<Accounts>("Accounts");
-                var docs = colAccount.Find(x => x.name == lUser.Text).ToList();
+                var docs = colAccount.Find(x => x.Id == usuarioLogado).ToList();
                 if(docs.Any()) 
                 {
                     foreach (var doc in docs) 
@@ -339,7 +339,7 @@ namespace Contabill
             if (FormAtivo.ativo != 1)
                 return;
 
-            fPonto frm = new fPonto(lUser.Text);
+            fPonto frm = new fPonto(usuarioLogado);
 
             Panel _tela = pTela;
             frm.TopLevel = false;
@@ -355,7 +355,7 @@ namespace Contabill
             if (FormAtivo.ativo != 1)
                 return;
 
-            fCarteira frm = new fCarteira(this, lUser.Text);
+            fCarteira frm = new fCarteira(this, usuarioLogado);
 
             Panel _tela = pTela;
             frm.TopLevel = false;

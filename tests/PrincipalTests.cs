@@ -21,6 +21,8 @@ namespace Contabill.Tests
             // Set here, not in a field initializer: those run before Ui points the database.
             ana = Conta("Ana", "ana");
             var bia = Conta("Bia", "bia");
+            // Another account under Ana's display name: every screen must keep to the one logged in.
+            Conta("Ana", "ana2");
             Grava("Categorias", new Categoria { Nome = "Casa", AccountId = ana });
             Grava("Categorias", new Categoria { Nome = "Lazer", AccountId = ana });
             Grava("Categorias", new Categoria { Nome = "Carro", AccountId = bia });

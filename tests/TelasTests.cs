@@ -16,6 +16,8 @@ namespace Contabill.Tests
         {
             ana = Conta("Ana", "ana");
             Conta("Bia", "bia");
+            // Another account under Ana's display name: the screens must keep to the one logged in.
+            Conta("Ana", "ana2");
             Grava("Categorias", new Categoria { Nome = "Casa", AccountId = ana });
             principal = Entra("ana");
         }
@@ -134,6 +136,7 @@ namespace Contabill.Tests
             Assert.Equal(new[] { "Salário", "Mercado" }, Coluna(tela, 1));
             Assert.Equal(new[] { "Entrada", "Saída" }, Coluna(tela, 3));
             Assert.Equal(new[] { 1500m.ToString("C2"), 200m.ToString("C2") }, Coluna(tela, 4));
+            Assert.All(Le<Carteira>("Carteira"), c => Assert.Equal(ana, c.AccountId));
 
             Fecha(tela);
             Assert.Equal(1500m.ToString("C2"), Texto(principal, "lCredito"));
