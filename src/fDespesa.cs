@@ -21,8 +21,9 @@ namespace Contabill
                 // the thousands dots, then turning the comma into a dot, gives "1234.56" for the
                 // invariant parse.
                 decimal valorTotal = Convert.ToDecimal(tValor.Text.Replace("R$", "").Replace(".", "").Replace(",", ".").Trim(), CultureInfo.InvariantCulture);
-                // A missing, unparsable or non-positive count falls back to a single instalment.
-                int parcelas = int.TryParse(tParcelas.Text, out int p) ? Math.Max(1, p) : 1;
+                // An unchecked box, or a missing, unparsable or non-positive count, gives a single
+                // instalment.
+                int parcelas = cParcela.Checked && int.TryParse(tParcelas.Text, out int p) ? Math.Max(1, p) : 1;
                 DateTime dataInicial = Convert.ToDateTime(dtVencimento.Text);
 
                 for (int i = 0; i < parcelas; i++)
@@ -32,7 +33,9 @@ namespace Contabill
                         descricao = tDescricao.Text,
                         categoria = cbCategoria.Text,
                         data = dataInicial.AddMonths(i),
-                        valor = Math.Round(valorTotal / parcelas, 2),
+                        // The last instalment takes the rounding remainder, so they add up to the total.
+                        valor = i == parcelas - 1 ? valorTotal - Math.Round(valorTotal / parcelas, 2) * (parcelas - 1)
+                            : Math.Round(valorTotal / parcelas, 2),
                         parcela = $"{i + 1}/{parcelas}",
                         status = "Pendente",
                         AccountId = AccountId
@@ -65,6 +68,9 @@ namespace Contabill
         public void Limpar()
         {
             tDescricao.Text = "";
+            // Mono keeps the selected index when Text is emptied, so picking the same category
+            // again would not fill Text; .NET clears the index itself.
+            cbCategoria.SelectedIndex = -1;
             cbCategoria.Text = "";
             dtVencimento.Text = DateTime.Now.ToShortDateString();
             tValor.Text = "R$ 0,00";

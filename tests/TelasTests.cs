@@ -90,9 +90,20 @@ namespace Contabill.Tests
             Assert.All(despesas, d => Assert.Equal(new object[] { 100m, "Casa", "Pendente", ana },
                 new object[] { d.valor, d.categoria, d.status, d.AccountId }));
 
+            // A second bill, picking the same category again, with a count typed and then
+            // unchecked: it is saved as one bill, not that many.
+            Ctl<TextBox>(tela, "tDescricao").Text = "Rádio";
+            Ctl<ComboBox>(tela, "cbCategoria").SelectedItem = "Casa";
+            Digita(Ctl<TextBox>(tela, "tValor"), "5000");
+            Ctl<CheckBox>(tela, "cParcela").Checked = true;
+            Ctl<TextBox>(tela, "tParcelas").Text = "2";
+            Ctl<CheckBox>(tela, "cParcela").Checked = false;
+            Clica(tela, "bAdd");
+            Assert.Equal("1/1", Le<Despesa>("Despesas").Single(d => d.descricao == "Rádio").parcela);
+
             Fecha(tela);
-            Assert.Equal(new[] { "TV" }, Coluna(principal, 1));
-            Assert.Equal(100m.ToString("C2"), Texto(principal, "lTotalAPagar"));
+            Assert.Equal(new[] { "TV", "Rádio" }, Coluna(principal, 1));
+            Assert.Equal(150m.ToString("C2"), Texto(principal, "lTotalAPagar"));
         }
 
         [Fact]
