@@ -25,6 +25,7 @@ namespace Contabill
                 // instalment.
                 int parcelas = cParcela.Checked && int.TryParse(tParcelas.Text, out int p) ? Math.Max(1, p) : 1;
                 DateTime dataInicial = Convert.ToDateTime(dtVencimento.Text);
+                decimal valorParcela = Math.Round(valorTotal / parcelas, 2);
 
                 for (int i = 0; i < parcelas; i++)
                 {
@@ -34,8 +35,7 @@ namespace Contabill
                         categoria = cbCategoria.Text,
                         data = dataInicial.AddMonths(i),
                         // The last instalment takes the rounding remainder, so they add up to the total.
-                        valor = i == parcelas - 1 ? valorTotal - Math.Round(valorTotal / parcelas, 2) * (parcelas - 1)
-                            : Math.Round(valorTotal / parcelas, 2),
+                        valor = i == parcelas - 1 ? valorTotal - valorParcela * (parcelas - 1) : valorParcela,
                         parcela = $"{i + 1}/{parcelas}",
                         status = "Pendente",
                         AccountId = AccountId
