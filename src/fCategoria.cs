@@ -73,11 +73,7 @@ namespace Contabill
                     db.Dispose();
                 }
 
-                // Copies the resolved account id before inserting, so the new category is linked
-                // to this account.
-                var id = new ObjectId(ObjectId);
-
-                CadastraCategoria(tCategoria.Text, id);
+                CadastraCategoria(tCategoria.Text, ObjectId);
             } 
         }
 

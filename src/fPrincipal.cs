@@ -163,13 +163,12 @@ namespace Contabill
                 return;
             fCategoria frm = new fCategoria(this, usuarioLogado.ToString());
 
-            Panel _tela = pTela;
             // A child form must have TopLevel false before it can be added to pTela's Controls.
             // Centering reads its designed size.
             frm.TopLevel = false;
-            _tela.Controls.Add(frm);
-            frm.Top = (_tela.Height - frm.Height) / 2;
-            frm.Left = (_tela.Width - frm.Width) / 2;
+            pTela.Controls.Add(frm);
+            frm.Top = (pTela.Height - frm.Height) / 2;
+            frm.Left = (pTela.Width - frm.Width) / 2;
             frm.BringToFront();
             frm.Show();
         }
@@ -305,11 +304,10 @@ namespace Contabill
 
             fDespesa frm = new fDespesa(this, usuarioLogado.ToString());
 
-            Panel _tela = pTela;
             frm.TopLevel = false;
-            _tela.Controls.Add(frm);
-            frm.Top = (_tela.Height - frm.Height) / 2;
-            frm.Left = (_tela.Width - frm.Width) / 2;
+            pTela.Controls.Add(frm);
+            frm.Top = (pTela.Height - frm.Height) / 2;
+            frm.Left = (pTela.Width - frm.Width) / 2;
             frm.BringToFront();
             frm.Show();
         }
@@ -341,11 +339,10 @@ namespace Contabill
 
             fPonto frm = new fPonto(usuarioLogado);
 
-            Panel _tela = pTela;
             frm.TopLevel = false;
-            _tela.Controls.Add(frm);
-            frm.Top = (_tela.Height - frm.Height) / 2;
-            frm.Left = (_tela.Width - frm.Width) / 2;
+            pTela.Controls.Add(frm);
+            frm.Top = (pTela.Height - frm.Height) / 2;
+            frm.Left = (pTela.Width - frm.Width) / 2;
             frm.BringToFront();
             frm.Show();
         }
@@ -357,11 +354,10 @@ namespace Contabill
 
             fCarteira frm = new fCarteira(this, usuarioLogado);
 
-            Panel _tela = pTela;
             frm.TopLevel = false;
-            _tela.Controls.Add(frm);
-            frm.Top = (_tela.Height - frm.Height) / 2;
-            frm.Left = (_tela.Width - frm.Width) / 2;
+            pTela.Controls.Add(frm);
+            frm.Top = (pTela.Height - frm.Height) / 2;
+            frm.Left = (pTela.Width - frm.Width) / 2;
             frm.BringToFront();
             frm.Show();
         }
@@ -558,8 +554,7 @@ namespace Contabill
 
                 if (docs.Any())
                 {
-                    decimal valorDocs = docs.Sum(c => c.Valor);
-                    lCredito.Text = valorDocs.ToString("C2");
+                    lCredito.Text = docs.Sum(c => c.Valor).ToString("C2");
                     lCredito.ForeColor = Color.Green;
                 }
                 else
@@ -572,8 +567,7 @@ namespace Contabill
 
                 if (docs2.Any())
                 {
-                    decimal valorDocs2 = docs2.Sum(c => c.Valor);
-                    lCreditoN.Text = valorDocs2.ToString("C2");
+                    lCreditoN.Text = docs2.Sum(c => c.Valor).ToString("C2");
                     lCreditoN.ForeColor = Color.Red;
                 }
                 else 
@@ -584,8 +578,7 @@ namespace Contabill
 
                 if (docs3.Any())
                 {
-                    decimal valorDocs3 = docs3.Sum(c => c.valor);
-                    lTotalPago.Text = valorDocs3.ToString("C2");
+                    lTotalPago.Text = docs3.Sum(c => c.valor).ToString("C2");
                     lTotalPago.ForeColor = Color.Green;
                 }
                 else
@@ -596,8 +589,7 @@ namespace Contabill
 
                 if (docs4.Any())
                 {
-                    decimal valorDocs4 = docs4.Sum(c => c.valor);
-                    lTotalAPagar.Text = valorDocs4.ToString("C2");
+                    lTotalAPagar.Text = docs4.Sum(c => c.valor).ToString("C2");
                     lTotalAPagar.ForeColor = Color.Red;
                 }
                 else 
