@@ -225,7 +225,7 @@ namespace Contabill
             // 
             // bFechar
             // 
-            this.bFechar.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.bFechar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.bFechar.FlatAppearance.BorderSize = 0;
             this.bFechar.FlatStyle = FlatStyle.Flat;
             this.bFechar.IconChar = IconChar.X;
@@ -272,7 +272,7 @@ namespace Contabill
             // 
             // bCadastrar
             // 
-            this.bCadastrar.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
+            this.bCadastrar.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.bCadastrar.FlatStyle = FlatStyle.Flat;
             this.bCadastrar.Font = new Font("Bahnschrift Condensed", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.bCadastrar.IconChar = IconChar.Plus;
@@ -325,7 +325,7 @@ namespace Contabill
             dataGridViewCellStyle1.SelectionBackColor = Color.DeepSkyBlue;
             dataGridViewCellStyle1.SelectionForeColor = Color.White;
             this.dGrid.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.dGrid.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+            this.dGrid.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.dGrid.BackgroundColor = Color.White;
             this.dGrid.BorderStyle = BorderStyle.None;
             this.dGrid.CellBorderStyle = DataGridViewCellBorderStyle.SingleVertical;

@@ -57,7 +57,7 @@ namespace Contabill
             this.label1.AutoSize = true;
             this.label1.FlatStyle = FlatStyle.Flat;
             this.label1.Font = new Font("Bahnschrift Condensed", 20F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label1.ForeColor = Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(166)))), ((int)(((byte)(230)))));
+            this.label1.ForeColor = Color.FromArgb(24, 166, 230);
             this.label1.Location = new Point(67, 18);
             this.label1.Margin = new Padding(0);
             this.label1.Name = "label1";
@@ -183,7 +183,7 @@ namespace Contabill
             this.label3.BackColor = Color.Transparent;
             this.label3.FlatStyle = FlatStyle.Flat;
             this.label3.Font = new Font("Bahnschrift Condensed", 10F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label3.ForeColor = Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.label3.ForeColor = Color.FromArgb(64, 64, 64);
             this.label3.Location = new Point(267, 15);
             this.label3.Margin = new Padding(0);
             this.label3.Name = "label3";
@@ -198,7 +198,7 @@ namespace Contabill
             this.label6.BackColor = Color.Transparent;
             this.label6.FlatStyle = FlatStyle.Flat;
             this.label6.Font = new Font("Bahnschrift Condensed", 10F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label6.ForeColor = Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.label6.ForeColor = Color.FromArgb(64, 64, 64);
             this.label6.Location = new Point(327, 68);
             this.label6.Margin = new Padding(0);
             this.label6.Name = "label6";
@@ -213,7 +213,7 @@ namespace Contabill
             this.label5.BackColor = Color.Transparent;
             this.label5.FlatStyle = FlatStyle.Flat;
             this.label5.Font = new Font("Bahnschrift Condensed", 10F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label5.ForeColor = Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.label5.ForeColor = Color.FromArgb(64, 64, 64);
             this.label5.Location = new Point(217, 68);
             this.label5.Margin = new Padding(0);
             this.label5.Name = "label5";
@@ -228,7 +228,7 @@ namespace Contabill
             this.label4.BackColor = Color.Transparent;
             this.label4.FlatStyle = FlatStyle.Flat;
             this.label4.Font = new Font("Bahnschrift Condensed", 10F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label4.ForeColor = Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.label4.ForeColor = Color.FromArgb(64, 64, 64);
             this.label4.Location = new Point(7, 68);
             this.label4.Margin = new Padding(0);
             this.label4.Name = "label4";
@@ -243,7 +243,7 @@ namespace Contabill
             this.label2.BackColor = Color.Transparent;
             this.label2.FlatStyle = FlatStyle.Flat;
             this.label2.Font = new Font("Bahnschrift Condensed", 10F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label2.ForeColor = Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.label2.ForeColor = Color.FromArgb(64, 64, 64);
             this.label2.Location = new Point(7, 15);
             this.label2.Margin = new Padding(0);
             this.label2.Name = "label2";
