@@ -8,21 +8,21 @@ namespace Contabill
     public partial class fCarteira : Form
     {
         private fPrincipal f;
-        private ObjectId objectid;
+        private ObjectId usuarioLogado;
         public fCarteira(fPrincipal f, ObjectId id)
         {
             InitializeComponent();
             this.f = f;
             FormAtivo.ativo++;
             cbTipo.SelectedIndex = 0;
-            objectid = id;
+            usuarioLogado = id;
             CarregaGrid();
         }
         private void CarregaGrid()
         {
             using (var db = new LiteDatabase(Conexao.LocalHost))
             {
-                var docs = db.GetCollection<Carteira>("Carteira").Find(c => c.AccountId == objectid).ToList();
+                var docs = db.GetCollection<Carteira>("Carteira").Find(c => c.AccountId == usuarioLogado).ToList();
 
                 dGrid.Rows.Clear();
                 foreach (var doc in docs)
@@ -37,7 +37,7 @@ namespace Contabill
             {
                 FormAtivo.ativo--;
                 // The main window's totals read the wallet, so they are refreshed before closing.
-                f.Credito_Despesa(objectid);
+                f.Credito_Despesa(usuarioLogado);
                 this.Dispose();
             }
         }
@@ -59,7 +59,7 @@ namespace Contabill
                         data = DateTime.Now,
                         tipo = cbTipo.Text,
                         Valor = nValor.Value,
-                        AccountId = objectid
+                        AccountId = usuarioLogado
                     });
                 }
                 MessageBox.Show("Lançamento cadastrado com sucesso!", "Sucesso", MessageBoxButtons.OK, MessageBoxIcon.Information);

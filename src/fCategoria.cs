@@ -10,7 +10,7 @@ namespace Contabill
 {
     public class fCategoria : Form
     {
-        ObjectId ObjectId = new ObjectId();
+        ObjectId usuarioLogado = new ObjectId();
         public fPrincipal principal = new fPrincipal();
 
         public fCategoria(fPrincipal f, string id)
@@ -25,18 +25,18 @@ namespace Contabill
             {
                 var col = db.GetCollection<Accounts>("Accounts");
                 // The account is looked up by its id, held in the hidden label lId; if none
-                // matches, ObjectId keeps its initial value.
+                // matches, usuarioLogado keeps its initial value.
                 var result = col.Find(x => x.Id == new ObjectId(lId.Text));
 
                 foreach (var s in result)
                 {
-                    ObjectId = s.Id;
+                    usuarioLogado = s.Id;
                 }
 
                 db.Dispose();
             }
 
-            CarregaGrid(ObjectId);
+            CarregaGrid(usuarioLogado);
 
         }
 
@@ -49,7 +49,7 @@ namespace Contabill
             if (FormAtivo.ativo == 2)
             {
                 FormAtivo.ativo--;
-                f.AlimentaComboBox(ObjectId);
+                f.AlimentaComboBox(usuarioLogado);
                 this.Dispose();
             }
         }
@@ -67,13 +67,13 @@ namespace Contabill
 
                     foreach (var s in result)
                     {
-                        ObjectId = s.Id;
+                        usuarioLogado = s.Id;
                     }
 
                     db.Dispose();
                 }
 
-                CadastraCategoria(tCategoria.Text, ObjectId);
+                CadastraCategoria(tCategoria.Text, usuarioLogado);
             } 
         }
 
@@ -102,7 +102,7 @@ namespace Contabill
 
             // Reloads with the field, which the click handler set just before, so the new row
             // appears.
-            CarregaGrid(ObjectId);
+            CarregaGrid(usuarioLogado);
         }
 
         private void CarregaGrid(ObjectId accountId)
@@ -148,7 +148,7 @@ namespace Contabill
                             MessageBox.Show("Erro ao excluir o registro!", "Erro", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
 
-                    CarregaGrid(ObjectId);
+                    CarregaGrid(usuarioLogado);
                 }
             }
         }

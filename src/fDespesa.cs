@@ -10,7 +10,7 @@ namespace Contabill
     public partial class fDespesa : Form
     {
         private fPrincipal f;
-        private ObjectId objectid = new ObjectId();
+        private ObjectId usuarioLogado = new ObjectId();
         private void Cadastro_Despesa(ObjectId AccountId)
         {
             using (var db = new LiteDatabase(Conexao.LocalHost))
@@ -48,12 +48,12 @@ namespace Contabill
                 Limpar();
             }
         }
-        private void AlimentaComboBox(ObjectId cb)
+        private void AlimentaComboBox(ObjectId accountId)
         {
             using (var db = new LiteDatabase(Conexao.LocalHost))
             {
                 var rcCategoria = db.GetCollection<Categoria>("Categorias");
-                var cat = rcCategoria.Find(c => c.AccountId == cb).ToList();
+                var cat = rcCategoria.Find(c => c.AccountId == accountId).ToList();
 
                 if (cat != null && cat.Any())
                 {
@@ -95,11 +95,11 @@ namespace Contabill
                     foreach (var record in rsConta)
                     {
                         lId.Text = record.Id.ToString();
-                        objectid = record.Id;
+                        usuarioLogado = record.Id;
                     }
                 }
             }
-            AlimentaComboBox(objectid);
+            AlimentaComboBox(usuarioLogado);
         }
         private bool _editingText = false;
         private void bFechar_Click(object sender, EventArgs e)
@@ -111,8 +111,8 @@ namespace Contabill
                 FormAtivo.ativo--;
                 // The main screen is refreshed for this form's account before the form is
                 // disposed.
-                f.CarregaGrid(objectid);
-                f.Credito_Despesa(objectid);
+                f.CarregaGrid(usuarioLogado);
+                f.Credito_Despesa(usuarioLogado);
                 this.Dispose();
             }
         }
@@ -145,11 +145,11 @@ namespace Contabill
                     {
                         foreach (var record in rsConta)
                         {
-                            objectid = record.Id;
+                            usuarioLogado = record.Id;
                         }
                     }
                 }
-                Cadastro_Despesa(objectid);
+                Cadastro_Despesa(usuarioLogado);
             }
         }
         private void bCancelar_Click(object sender, EventArgs e)

@@ -7,19 +7,19 @@ namespace Contabill
 {
     public partial class fPonto : Form
     {
-        private ObjectId objectid;
+        private ObjectId usuarioLogado;
         public fPonto(ObjectId id)
         {
             InitializeComponent();
             FormAtivo.ativo++;
-            objectid = id;
+            usuarioLogado = id;
             CarregaGrid();
         }
         private void CarregaGrid()
         {
             using (var db = new LiteDatabase(Conexao.LocalHost))
             {
-                var docs = db.GetCollection<Ponto>("Ponto").Find(c => c.AccountId == objectid).ToList();
+                var docs = db.GetCollection<Ponto>("Ponto").Find(c => c.AccountId == usuarioLogado).ToList();
 
                 dGrid.Rows.Clear();
                 foreach (var doc in docs)
@@ -41,7 +41,7 @@ namespace Contabill
             using (var db = new LiteDatabase(Conexao.LocalHost))
             {
                 var rcPonto = db.GetCollection<Ponto>("Ponto");
-                rcPonto.Insert(new Ponto { data = DateTime.Now, AccountId = objectid });
+                rcPonto.Insert(new Ponto { data = DateTime.Now, AccountId = usuarioLogado });
             }
             MessageBox.Show("Ponto registrado com sucesso!", "Sucesso", MessageBoxButtons.OK, MessageBoxIcon.Information);
             CarregaGrid();

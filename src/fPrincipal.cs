@@ -366,8 +366,8 @@ namespace Contabill
         {
             // Column1 is hidden and holds the bill's ObjectId. A row without one is ignored
             // without any message.
-            var txt = dGrid.CurrentRow.Cells["Column1"].Value;
-            if (txt is ObjectId id)
+            var value = dGrid.CurrentRow.Cells["Column1"].Value;
+            if (value is ObjectId id)
             {
                 DialogResult resultado = MessageBox.Show("Deseja realmente excluir o registro?", "Atenção",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -398,8 +398,8 @@ namespace Contabill
         {
             // CurrentRow is the row holding the focused cell, which DataGridView moves to the
             // clicked cell before CellContentClick, so this acts on the clicked bill.
-            var txt = dGrid.CurrentRow.Cells["Column1"].Value;
-            if (txt is ObjectId id)
+            var value = dGrid.CurrentRow.Cells["Column1"].Value;
+            if (value is ObjectId id)
             {
                 using (var db = new LiteDatabase(Conexao.LocalHost))
                 {
@@ -441,8 +441,8 @@ namespace Contabill
 
         private void restaurar()
         {
-            var txt = dGrid.CurrentRow.Cells["Column1"].Value;
-            if (txt is ObjectId id)
+            var value = dGrid.CurrentRow.Cells["Column1"].Value;
+            if (value is ObjectId id)
             {
                 using (var db = new LiteDatabase(Conexao.LocalHost))
                 {
@@ -536,25 +536,25 @@ namespace Contabill
                 // DateTime.Now late on that day are counted too.
                 DateTime dtFinal = dtInicial.AddMonths(1).AddTicks(-1);
 
-                var docs = colCarteira.Find(c => c.AccountId == id 
+                var entradas = colCarteira.Find(c => c.AccountId == id 
                     && c.data >= dtInicial && c.data <= dtFinal 
                     && c.tipo == "Entrada").ToList();
 
-                var docs2 = colCarteira.Find(c => c.AccountId == id
+                var saidas = colCarteira.Find(c => c.AccountId == id
                     && c.data >= dtInicial && c.data <= dtFinal
                     && c.tipo == "Saída").ToList();
 
-                var docs3 = colDespesa.Find(c => c.AccountId == id
+                var pagas = colDespesa.Find(c => c.AccountId == id
                     && c.data >= dtInicial && c.data <= dtFinal
                     && c.status == "Pago").ToList();
 
-                var docs4 = colDespesa.Find(c => c.AccountId == id
+                var pendentes = colDespesa.Find(c => c.AccountId == id
                     && c.data >= dtInicial && c.data <= dtFinal
                     && c.status == "Pendente").ToList();
 
-                if (docs.Any())
+                if (entradas.Any())
                 {
-                    lCredito.Text = docs.Sum(c => c.Valor).ToString("C2");
+                    lCredito.Text = entradas.Sum(c => c.Valor).ToString("C2");
                     lCredito.ForeColor = Color.Green;
                 }
                 else
@@ -565,9 +565,9 @@ namespace Contabill
                     lCredito.ForeColor = Color.Black;
                 }
 
-                if (docs2.Any())
+                if (saidas.Any())
                 {
-                    lCreditoN.Text = docs2.Sum(c => c.Valor).ToString("C2");
+                    lCreditoN.Text = saidas.Sum(c => c.Valor).ToString("C2");
                     lCreditoN.ForeColor = Color.Red;
                 }
                 else 
@@ -576,9 +576,9 @@ namespace Contabill
                     lCreditoN.ForeColor = Color.Black;
                 }
 
-                if (docs3.Any())
+                if (pagas.Any())
                 {
-                    lTotalPago.Text = docs3.Sum(c => c.valor).ToString("C2");
+                    lTotalPago.Text = pagas.Sum(c => c.valor).ToString("C2");
                     lTotalPago.ForeColor = Color.Green;
                 }
                 else
@@ -587,9 +587,9 @@ namespace Contabill
                     lTotalPago.ForeColor = Color.Black;
                 }
 
-                if (docs4.Any())
+                if (pendentes.Any())
                 {
-                    lTotalAPagar.Text = docs4.Sum(c => c.valor).ToString("C2");
+                    lTotalAPagar.Text = pendentes.Sum(c => c.valor).ToString("C2");
                     lTotalAPagar.ForeColor = Color.Red;
                 }
                 else 
